@@ -292,6 +292,10 @@ namespace Dice
             faceColorPanel.BackColor = Color.FromArgb(diceData.faceColor_R, diceData.faceColor_G, diceData.faceColor_B); //面色の見本パネルの色
             pinColorPanel.BackColor = Color.FromArgb(diceData.pinColorPanel_R, diceData.pinColorPanel_G, diceData.pinColorPanel_B); //●の色
             pin1ColorPanel.BackColor = Color.FromArgb(diceData.pin1ColorPanel_R, diceData.pin1ColorPanel_G, diceData.pin1ColorPanel_B); //１の●の色
+            blackBrush = new SolidBrush(pinColorPanel.BackColor); //●用のブラシ
+            redBrush = new SolidBrush(pin1ColorPanel.BackColor); //１の●用のブラシ
+            outLinePanel.BackColor = Color.FromArgb(diceData.outlineColor_R, diceData.outlineColor_G, diceData.outlineColor_B); //外形線の色
+            bendPanel.BackColor = Color.FromArgb(diceData.bendColor_R, diceData.bendColor_G, diceData.bendColor_B); //折り返し線の色
             fontDialog.Font = diceData.StrFont;//数字表記のフォント
             strColorPanel.BackColor = Color.FromArgb(diceData.StrColorPanel_R, diceData.StrColorPanel_G, diceData.StrColorPanel_B); //数字の色の見本パネルの色
 
@@ -307,6 +311,7 @@ namespace Dice
             // The dialog must be bound to the document before its PageSettings are set, since they
             // belong to that document.
             pageSetupDialog.Document = printDocument;
+            printDialog.Document = printDocument;
 
             // A4 landscape matches the 297 × 210 mm drawing area used by GridDraw and DrawDice.
             pageSetupDialog.PageSettings.PaperSize.RawKind = (int)PaperKind.A4;//用紙はA4を標準に設定
@@ -1259,6 +1264,7 @@ namespace Dice
                 Color tFace = Color.FromArgb(diceData.StrColorPanel_R, diceData.StrColorPanel_G, diceData.StrColorPanel_B);
                 Brush tBrush = new SolidBrush(tFace);
                 Bitmap bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
+                bmp.SetResolution(96, 96);
                 Graphics gra1 = Graphics.FromImage(bmp);
                 gra1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 
@@ -1432,6 +1438,7 @@ namespace Dice
                 Color tFace = Color.FromArgb(diceData.StrColorPanel_R, diceData.StrColorPanel_G, diceData.StrColorPanel_B);
                 Brush tBrush = new SolidBrush(tFace);
                 Bitmap bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
+                bmp.SetResolution(96, 96);
                 Graphics gra1 = Graphics.FromImage(bmp);
                 gra1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 
@@ -1571,7 +1578,7 @@ namespace Dice
             dummyGra.PageUnit = GraphicsUnit.Millimeter;
             dummyGra.PageScale = 1.0f;
 
-            dummyGra.DrawImage(myBmp, printX, printY);
+            dummyGra.DrawImage(myBmp, printX, printY, myBmp.Width * 25.4F / myBmp.HorizontalResolution, myBmp.Height * 25.4F / myBmp.VerticalResolution);
 
             drawShowBox.Image = dummy;
             dummyGra.Dispose();
@@ -2490,8 +2497,6 @@ namespace Dice
             }
             // 使用が終わったら、ダイアログを破棄する。
             saveFileDialog.Dispose();
-            // This clears the flag even when the dialog was cancelled or the write failed.
-            dataNoSaved = false; //データー保存のフラグ
 
         }
 
@@ -2667,6 +2672,12 @@ namespace Dice
                             new Font(fontName, fontSize, FontStyle.Italic | FontStyle.Underline | FontStyle.Strikeout);
 
                     }
+                    if ((boldOk == true) && (strikeOk == true) && (underOk == true))
+                    {
+                        diceData.StrFont =
+                            new Font(fontName, fontSize, FontStyle.Bold | FontStyle.Underline | FontStyle.Strikeout);
+
+                    }
                     if ((boldOk == true) && (italOk == true) && (strikeOk == true) && (underOk == true))
                     {
                         diceData.StrFont =
@@ -2789,6 +2800,12 @@ namespace Dice
                                 new Font(fontName, fontSize, FontStyle.Italic | FontStyle.Underline | FontStyle.Strikeout);
 
                         }
+                        if ((boldOk == true) && (strikeOk == true) && (underOk == true))
+                        {
+                            tempData.commandFont =
+                                new Font(fontName, fontSize, FontStyle.Bold | FontStyle.Underline | FontStyle.Strikeout);
+
+                        }
                         if ((boldOk == true) && (italOk == true) && (strikeOk == true) && (underOk == true))
                         {
                             tempData.commandFont =
@@ -2817,6 +2834,7 @@ namespace Dice
                 // this.
                 fileStr.Close();//カレントファイルを閉じる
 
+                InitializeObject(); //読込んだデーターを見本パネルなどへ戻す
                 DrawDice();
 
 
@@ -3016,36 +3034,34 @@ namespace Dice
         //画像の保存
         private void 画像後損toolStripMenuItem_Click(object sender, EventArgs e)
         {
-            saveFileDialog.InitialDirectory =
+            picSaveFileDialog.InitialDirectory =
         Environment.GetFolderPath(
             Environment.SpecialFolder.MyPictures);
 
             //提示するファイル名
-            saveFileDialog.FileName = "*.bmp";
+            picSaveFileDialog.FileName = "*.bmp";
 
             //[ファイルの種類] ボックスに表示される選択肢を設定する
-            saveFileDialog.Filter = "ビットマップファイル|*.bmp";
+            picSaveFileDialog.Filter = "ビットマップファイル|*.bmp";
 
             //存在しないパスが指定されたとき警告を表示する
-            saveFileDialog.CheckPathExists = true;
+            picSaveFileDialog.CheckPathExists = true;
 
             //既存のファイルが指定されたとき警告を表示する
-            saveFileDialog.OverwritePrompt = true;
+            picSaveFileDialog.OverwritePrompt = true;
 
             //ダイアログボックスのタイトル
-            saveFileDialog.Title = "サイコロ画像ファイル保存";
+            picSaveFileDialog.Title = "サイコロ画像ファイル保存";
 
             // Copies the displayed bitmap, with grid transparency and the print offset, before the
-            // dialog opens. The settings above are on saveFileDialog, while picSaveFileDialog is
-            // the one shown.
+            // dialog opens.
             Bitmap cutBmp1 = new Bitmap(drawShowBox.Image);
 
-            picSaveFileDialog.ShowDialog();
-            // Cancelling leaves the FileName of the previous run or the "*.bmp" default, so the
-            // empty check may not catch a cancel.
+            //キャンセルの場合は何も保存しない
+            if (picSaveFileDialog.ShowDialog() != DialogResult.OK) return;
             if (picSaveFileDialog.FileName != "")
             {
-                cutBmp1.Save(picSaveFileDialog.FileName);
+                cutBmp1.Save(picSaveFileDialog.FileName, ImageFormat.Bmp);
 
                 dataNoSaved = false; //データー保存のフラグ 
             }
