@@ -2908,7 +2908,11 @@ namespace Dice
 
             printForm.printPreviewControl.Document = printDocument;//印刷プレビューの文書設定
 
+            // Mono's preview leaves its own print controller on the document, which would send the
+            // print below to the preview instead of the printer. Windows restores it itself.
+            PrintController printController = printDocument.PrintController;
             DialogResult result = printForm.ShowDialog();
+            printDocument.PrintController = printController;
 
             //キャンセルの場合は何もしない。
             if (result == DialogResult.Cancel)
