@@ -36,7 +36,8 @@ namespace Dice.Tests
                 timer.Start();
                 marshal = c;
                 ready.Set();
-                Application.Run();
+                while (true) Application.Run(); // 終了 ends the loop with Application.Exit
+
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
@@ -66,19 +67,34 @@ namespace Dice.Tests
 
         static void AnswerOpenDialog()
         {
-            var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
+            var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is Form1) && f.Visible && !answered.Contains(f));
             if (dialog == null) return;
             answered.Add(dialog);
+            EventHandler hidden = null; // a common dialog shows the same form each time
+            hidden = (s, e) => { answered.Remove(dialog); dialog.VisibleChanged -= hidden; };
+            dialog.VisibleChanged += hidden;
             Action<Form> a;
             lock (answers) a = answers.Count > 0 ? answers.Dequeue() : null;
-            if (a != null) a(dialog);
-            else { Unexpected.Add(dialog.Text); dialog.DialogResult = DialogResult.Cancel; }
+            try
+            {
+                if (a == null) throw new Exception("unanswered");
+                a(dialog);
+            }
+            catch (Exception e)
+            {
+                Unexpected.Add(dialog.Text + ": " + (e.InnerException ?? e).Message);
+                dialog.DialogResult = DialogResult.Cancel;
+            }
         }
 
         static object Owner(Form dialog) => dialog.GetType().GetField("owner", Any)?.GetValue(dialog) ?? dialog;
 
-        static void Call(object target, string method) =>
-            target.GetType().GetMethod(method, Any).Invoke(target, new object[] { null, EventArgs.Empty });
+        static void Call(object target, string method)
+        {
+            Type type = target.GetType();
+            while (type.GetMethod(method, Any) == null) type = type.BaseType;
+            type.GetMethod(method, Any).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
 
         /// <summary>A message box button: "Yes", "No" or "Ok".</summary>
         public static Action<Form> Button(string name) => d => Call(d, name + "Click");
@@ -109,6 +125,16 @@ namespace Dice.Tests
         {
             var owner = (ColorDialog)Owner(d);
             owner.Color = color;
+            Call(owner, "OnClickOkButton");
+        };
+
+        /// <summary>Picks a font in the font dialog and presses OK.</summary>
+        public static Action<Form> Font(Font font) => d =>
+        {
+            var owner = (FontDialog)Owner(d);
+            owner.Font = font;
+            var sizes = (ListBox)typeof(FontDialog).GetField("fontsizeListBox", Any).GetValue(owner);
+            sizes.SelectedIndex = sizes.Items.IndexOf(font.SizeInPoints.ToString());
             Call(owner, "OnClickOkButton");
         };
 
@@ -151,9 +177,28 @@ namespace Dice.Tests
         public Color Pixel(double xmm, double ymm) =>
             Ui.Run(() => ((Bitmap)Get<PictureBox>("drawShowBox").Image).GetPixel((int)(xmm * 100 / 25.4), (int)(ymm * 100 / 25.4)));
 
+        /// <summary>How many pixels in a rectangle, given in millimetres of the page, match.</summary>
+        public int Count(double x0, double y0, double x1, double y1, Func<Color, bool> match) => Ui.Run(() =>
+        {
+            var bmp = (Bitmap)Get<PictureBox>("drawShowBox").Image;
+            int n = 0;
+            for (int x = (int)(x0 * 100 / 25.4); x < (int)(x1 * 100 / 25.4); x++)
+                for (int y = (int)(y0 * 100 / 25.4); y < (int)(y1 * 100 / 25.4); y++)
+                    if (match(bmp.GetPixel(x, y))) n++;
+            return n;
+        });
+
+        /// <summary>The pixels of a face-sized square whose top left corner is given in millimetres.</summary>
+        public int[] Square(double x0, double y0, double size) => Ui.Run(() =>
+        {
+            var bmp = (Bitmap)Get<PictureBox>("drawShowBox").Image;
+            int px = (int)(size * 100 / 25.4), left = (int)(x0 * 100 / 25.4), top = (int)(y0 * 100 / 25.4);
+            return Enumerable.Range(0, px * px).Select(i => bmp.GetPixel(left + i % px, top + i / px).ToArgb()).ToArray();
+        });
+
         public void Dispose()
         {
-            Ui.Run(() => { Form.dataNoSaved = false; Form.Close(); Form.Dispose(); });
+            Ui.Run(() => { if (!Form.IsDisposed) { Form.dataNoSaved = false; Form.Close(); Form.Dispose(); } });
             Xunit.Assert.Empty(Ui.Unexpected);
             Xunit.Assert.Equal(0, Ui.Pending);
         }
