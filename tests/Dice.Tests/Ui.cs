@@ -188,14 +188,6 @@ namespace Dice.Tests
             return n;
         });
 
-        /// <summary>The pixels of a face-sized square whose top left corner is given in millimetres.</summary>
-        public int[] Square(double x0, double y0, double size) => Ui.Run(() =>
-        {
-            var bmp = (Bitmap)Get<PictureBox>("drawShowBox").Image;
-            int px = (int)(size * 100 / 25.4), left = (int)(x0 * 100 / 25.4), top = (int)(y0 * 100 / 25.4);
-            return Enumerable.Range(0, px * px).Select(i => bmp.GetPixel(left + i % px, top + i / px).ToArgb()).ToArray();
-        });
-
         public void Dispose()
         {
             Ui.Run(() => { if (!Form.IsDisposed) { Form.dataNoSaved = false; Form.Close(); Form.Dispose(); } });
