@@ -156,8 +156,6 @@ namespace Dice.Tests
 
         public T Get<T>(string name) => (T)typeof(Form1).GetField(name, Any).GetValue(Form);
 
-        public void Set(string name, object value) => typeof(Form1).GetField(name, Any).SetValue(Form, value);
-
         /// <summary>Runs a handler of Form1 by name, as its control raises it.</summary>
         public void Raise(string handler, EventArgs e = null) =>
             Ui.Run(() => typeof(Form1).GetMethod(handler, Any).Invoke(Form, new object[] { Form, e ?? EventArgs.Empty }));
