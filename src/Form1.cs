@@ -2908,9 +2908,11 @@ namespace Dice
 
             printForm.printPreviewControl.Document = printDocument;//印刷プレビューの文書設定
 
-            // Mono's preview leaves its own print controller on the document, which would send the
-            // print below to the preview instead of the printer. Windows restores it itself.
+            // The preview draws the net anew each time. Mono's preview puts in its own print controller
+            // only over a plain one and leaves it on the document, so the document's is kept aside.
             PrintController printController = printDocument.PrintController;
+            printDocument.PrintController = null;
+            printForm.printPreviewControl.InvalidatePreview();
             DialogResult result = printForm.ShowDialog();
             printDocument.PrintController = printController;
 

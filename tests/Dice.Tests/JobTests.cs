@@ -286,10 +286,36 @@ namespace Dice.Tests
         }
 
         [Fact]
-        public void Job15_PrintPreviewPrintsTheCopiesCount()
+        public void Job15_PrintPreviewShowsTheNetAsItIsAndPrintsTheCopiesCount()
         {
             using (var app = new App())
             {
+                Func<Form, int> red = d => // red pixels of ①'s pip on the previewed page
+                {
+                    var control = ((Form2)d).printPreviewControl;
+                    using (var shot = new Bitmap(control.Width, control.Height))
+                    {
+                        control.DrawToBitmap(shot, new Rectangle(Point.Empty, shot.Size));
+                        int n = 0;
+                        for (int x = 0; x < shot.Width; x++)
+                            for (int y = 0; y < shot.Height; y++)
+                                if (shot.GetPixel(x, y).R > 200 && shot.GetPixel(x, y).G < 80) n++;
+                        return n;
+                    }
+                };
+                int first = 0;
+                Ui.Answer(Ui.Seen(d => first = red(d), Ui.Cancel));
+                app.Click("印刷プレビューToolStripMenuItem");
+                Assert.True(first > 0, "the 20 mm net is previewed");
+
+                Printer.Printed(() =>
+                {
+                    Ui.Answer(Ui.Ok);
+                    app.Click("印刷ToolStripMenuItem");
+                });
+                int printed = Printer.Count;
+                app.Do(() => app.Get<NumericUpDown>("edgeNumericUpDown").Value = 30);
+                app.Click("drawButton");
                 string pdf = Printer.Printed(() =>
                 {
                     Ui.Answer(Ui.Seen(d =>
@@ -298,11 +324,13 @@ namespace Dice.Tests
                         Assert.NotEqual("", preview.casseteLabel.Text);
                         Assert.Equal("横", preview.label10.Text);
                         Assert.Same(app.Get<object>("printDocument"), preview.printPreviewControl.Document);
+                        Assert.True(red(d) > first * 3 / 2, "the 30 mm net is previewed, not the 20 mm one");
                         preview.copiesNumericUpDown.Value = 2;
                     }, Ui.Ok), Ui.Ok);
                     app.Click("印刷プレビューToolStripMenuItem");
                 });
                 Assert.Equal("2", Printer.Info(pdf, "Pages"));
+                Assert.Equal(printed + 1, Printer.Count); // opening the preview printed nothing
             }
         }
 
@@ -381,6 +409,8 @@ namespace Dice.Tests
             }
             throw new TimeoutException("no PDF printed into " + folder);
         }
+
+        public static int Count => Directory.GetFiles(folder, "*.pdf").Length;
 
         static string Run(string tool, string args)
         {
