@@ -296,11 +296,7 @@ namespace Dice.Tests
                     using (var shot = new Bitmap(control.Width, control.Height))
                     {
                         control.DrawToBitmap(shot, new Rectangle(Point.Empty, shot.Size));
-                        int n = 0;
-                        for (int x = 0; x < shot.Width; x++)
-                            for (int y = 0; y < shot.Height; y++)
-                                if (shot.GetPixel(x, y).R > 200 && shot.GetPixel(x, y).G < 80) n++;
-                        return n;
+                        return App.Count(shot, 0, 0, shot.Width, shot.Height, c => c.R > 200 && c.G < 80);
                     }
                 };
                 int first = 0;

@@ -177,14 +177,17 @@ namespace Dice.Tests
 
         /// <summary>How many pixels in a rectangle, given in millimetres of the page, match.</summary>
         public int Count(double x0, double y0, double x1, double y1, Func<Color, bool> match) => Ui.Run(() =>
+            Count((Bitmap)Get<PictureBox>("drawShowBox").Image, (int)(x0 * 100 / 25.4), (int)(y0 * 100 / 25.4), (int)(x1 * 100 / 25.4), (int)(y1 * 100 / 25.4), match));
+
+        /// <summary>How many pixels of a bitmap in x0 ≤ x &lt; x1, y0 ≤ y &lt; y1 match.</summary>
+        public static int Count(Bitmap bmp, int x0, int y0, int x1, int y1, Func<Color, bool> match)
         {
-            var bmp = (Bitmap)Get<PictureBox>("drawShowBox").Image;
             int n = 0;
-            for (int x = (int)(x0 * 100 / 25.4); x < (int)(x1 * 100 / 25.4); x++)
-                for (int y = (int)(y0 * 100 / 25.4); y < (int)(y1 * 100 / 25.4); y++)
+            for (int x = x0; x < x1; x++)
+                for (int y = y0; y < y1; y++)
                     if (match(bmp.GetPixel(x, y))) n++;
             return n;
-        });
+        }
 
         public void Dispose()
         {
