@@ -746,20 +746,20 @@ namespace Dice
             // saveFileDialog
             // 
             saveFileDialog.FileName = "*.skr";
-            saveFileDialog.Filter = "\"データーファイル|*.skr\"";
+            saveFileDialog.Filter = "データーファイル|*.skr";
             saveFileDialog.RestoreDirectory = true;
             saveFileDialog.Title = "サイコロデーターファイル保存";
             // 
             // picSaveFileDialog
             // 
             picSaveFileDialog.FileName = "*.bmp";
-            picSaveFileDialog.Filter = "\"ビットマップファイル|*.bmp\"";
+            picSaveFileDialog.Filter = "ビットマップファイル|*.bmp";
             picSaveFileDialog.Title = "サイコロ画像ファイル保存";
             // 
             // openFileDialog
             // 
             openFileDialog.FileName = "*.skr";
-            openFileDialog.Filter = "\"データーファイル|*.skr\"";
+            openFileDialog.Filter = "データーファイル|*.skr";
             openFileDialog.Title = "サイコロデーターファイル開く";
             // 
             // printDocument
@@ -787,7 +787,7 @@ namespace Dice
             // picOpenFileDialog
             // 
             picOpenFileDialog.FileName = "*.bmp";
-            picOpenFileDialog.Filter = "\"画像ファイル　BMP|*.bmp|JPEG|*.jpg|PNG|*.png|GIF|*.gif\"";
+            picOpenFileDialog.Filter = "画像ファイル　BMP|*.bmp|JPEG|*.jpg|PNG|*.png|GIF|*.gif";
             // 
             // 設定ツール表示ToolStripMenuItem
             // 

@@ -699,6 +699,7 @@ namespace Dice
 
             //ピクチャボックスにビットマップをはめ込む
             drawShowBox.Image = myBmp;
+            g.Dispose();
             g = Graphics.FromImage(drawShowBox.Image);
 
             // Clearing to transparent lets the grid background image of drawShowBox show outside
@@ -759,15 +760,9 @@ namespace Dice
 
                     //面選択ごとに画像選択
                     //frontData.picCheck
-                    if (frontData.picCheck)//trueでれば
+                    // A face whose picture file is not there is drawn without a picture.
+                    if (frontData.picCheck && File.Exists(frontData.picFile))//trueでれば
                     {
-                        // An empty picFile ends the whole draw here. Faces after this one, the
-                        // outline and the fold lines are then not drawn for this pass.
-                        if (frontData.picFile == "")
-                        {
-                            return;
-                        }
-
                         // Assigning to pictureImgBox makes each loaded picture also show in the
                         // preview box. The last face drawn with a picture is the one left visible.
                         Bitmap bmp2 = new Bitmap(frontData.picFile);
@@ -793,13 +788,8 @@ namespace Dice
                     }
 
                     //overData.picCheck
-                    if (overData.picCheck)//trueでれば
+                    if (overData.picCheck && File.Exists(overData.picFile))//trueでれば
                     {
-                        if (overData.picFile == "")
-                        {
-                            return;
-                        }
-
                         Bitmap bmp2 = new Bitmap(overData.picFile);
                         pictureImgBox.Image = bmp2;
                         Image img = pictureImgBox.Image;
@@ -816,13 +806,8 @@ namespace Dice
                     }
 
                     //leftData.picCheck
-                    if (leftData.picCheck)//trueでれば
+                    if (leftData.picCheck && File.Exists(leftData.picFile))//trueでれば
                     {
-                        if (leftData.picFile == "")
-                        {
-                            return;
-                        }
-
                         Bitmap bmp2 = new Bitmap(leftData.picFile);
                         pictureImgBox.Image = bmp2;
                         Image img = pictureImgBox.Image;
@@ -839,13 +824,8 @@ namespace Dice
                     }
 
                     //rightData.picCheck
-                    if (rightData.picCheck)//trueでれば
+                    if (rightData.picCheck && File.Exists(rightData.picFile))//trueでれば
                     {
-                        if (rightData.picFile == "")
-                        {
-                            return;
-                        }
-
                         Bitmap bmp2 = new Bitmap(rightData.picFile);
                         pictureImgBox.Image = bmp2;
                         Image img = pictureImgBox.Image;
@@ -862,13 +842,8 @@ namespace Dice
                     }
 
                     //underData.picCheck
-                    if (underData.picCheck)//trueでれば
+                    if (underData.picCheck && File.Exists(underData.picFile))//trueでれば
                     {
-                        if (underData.picFile == "")
-                        {
-                            return;
-                        }
-
                         Bitmap bmp2 = new Bitmap(underData.picFile);
                         pictureImgBox.Image = bmp2;
                         Image img = pictureImgBox.Image;
@@ -885,13 +860,8 @@ namespace Dice
                     }
 
                     //rearData.picCheck
-                    if (rearData.picCheck)//trueでれば
+                    if (rearData.picCheck && File.Exists(rearData.picFile))//trueでれば
                     {
-                        if (rearData.picFile == "")
-                        {
-                            return;
-                        }
-
                         Bitmap bmp2 = new Bitmap(rearData.picFile);
                         pictureImgBox.Image = bmp2;
                         Image img = pictureImgBox.Image;
@@ -1008,9 +978,7 @@ namespace Dice
                 g.FillPolygon(bFace, darray);
 
 
-                // Unlike the cornered branch, there is no empty-path check before loading the
-                // picture here.
-                if (frontData.picCheck)//trueでれば
+                if (frontData.picCheck && File.Exists(frontData.picFile))//trueでれば
                 {
                     Bitmap bmp2 = new Bitmap(frontData.picFile);
                     pictureImgBox.Image = bmp2;
@@ -1028,7 +996,7 @@ namespace Dice
                 }
 
                 //overData.picCheck
-                if (overData.picCheck)//trueでれば
+                if (overData.picCheck && File.Exists(overData.picFile))//trueでれば
                 {
                     Bitmap bmp2 = new Bitmap(overData.picFile);
                     pictureImgBox.Image = bmp2;
@@ -1046,7 +1014,7 @@ namespace Dice
                 }
 
                 //leftData.picCheck
-                if (leftData.picCheck)//trueでれば
+                if (leftData.picCheck && File.Exists(leftData.picFile))//trueでれば
                 {
                     Bitmap bmp2 = new Bitmap(leftData.picFile);
                     pictureImgBox.Image = bmp2;
@@ -1064,7 +1032,7 @@ namespace Dice
                 }
 
                 //rightData.picCheck
-                if (rightData.picCheck)//trueでれば
+                if (rightData.picCheck && File.Exists(rightData.picFile))//trueでれば
                 {
                     Bitmap bmp2 = new Bitmap(rightData.picFile);
                     pictureImgBox.Image = bmp2;
@@ -1084,7 +1052,7 @@ namespace Dice
 
 
                 //underData.picCheck
-                if (underData.picCheck)//trueでれば
+                if (underData.picCheck && File.Exists(underData.picFile))//trueでれば
                 {
                     Bitmap bmp2 = new Bitmap(underData.picFile);
                     pictureImgBox.Image = bmp2;
@@ -1102,7 +1070,7 @@ namespace Dice
                 }
 
                 //rearData.picCheck
-                if (rearData.picCheck)//trueでれば
+                if (rearData.picCheck && File.Exists(rearData.picFile))//trueでれば
                 {
                     Bitmap bmp2 = new Bitmap(rearData.picFile);
                     pictureImgBox.Image = bmp2;
@@ -1590,7 +1558,7 @@ namespace Dice
             printDocument.DefaultPageSettings.Margins.Top = (int)(printY * g.DpiY / 25.4F - printDocument.DefaultPageSettings.HardMarginY);
 
             // g at this point is the Graphics from FromImage. The one from CreateGraphics was
-            // replaced earlier without being disposed.
+            // disposed before it was replaced.
             g.Dispose();
 
         }
@@ -2166,9 +2134,10 @@ namespace Dice
                     faceAPanel.BackColor = tColor; //文字の色
                     if (frontData.picCheck == true)
                     {
-                        // Reopens the stored path each time the face is selected. A missing file
-                        // throws here.
-                        bmp1 = new Bitmap(frontData.picFile);
+                        // Reopens the stored path each time the face is selected. Without the file
+                        // the picture box stays blank.
+                        if (File.Exists(frontData.picFile))
+                            bmp1 = new Bitmap(frontData.picFile);
                         pictureImgBox.Image = bmp1;
                         picRadioButton.Checked = true;
                         pictureLoadButton.Enabled = true;
@@ -2188,7 +2157,8 @@ namespace Dice
                     faceAPanel.BackColor = tColor;
                     if (overData.picCheck == true)
                     {
-                        bmp1 = new Bitmap(overData.picFile);
+                        if (File.Exists(overData.picFile))
+                            bmp1 = new Bitmap(overData.picFile);
                         pictureImgBox.Image = bmp1;
                         picRadioButton.Checked = true;
                         pictureLoadButton.Enabled = true;
@@ -2208,7 +2178,8 @@ namespace Dice
                     faceAPanel.BackColor = tColor;
                     if (leftData.picCheck == true)
                     {
-                        bmp1 = new Bitmap(leftData.picFile);
+                        if (File.Exists(leftData.picFile))
+                            bmp1 = new Bitmap(leftData.picFile);
                         pictureImgBox.Image = bmp1;
                         picRadioButton.Checked = true;
                         pictureLoadButton.Enabled = true;
@@ -2228,7 +2199,8 @@ namespace Dice
                     faceAPanel.BackColor = tColor;
                     if (rightData.picCheck == true)
                     {
-                        bmp1 = new Bitmap(rightData.picFile);
+                        if (File.Exists(rightData.picFile))
+                            bmp1 = new Bitmap(rightData.picFile);
                         pictureImgBox.Image = bmp1;
                         picRadioButton.Checked = true;
                         pictureLoadButton.Enabled = true;
@@ -2248,7 +2220,8 @@ namespace Dice
                     faceAPanel.BackColor = tColor;
                     if (underData.picCheck == true)
                     {
-                        bmp1 = new Bitmap(underData.picFile);
+                        if (File.Exists(underData.picFile))
+                            bmp1 = new Bitmap(underData.picFile);
                         pictureImgBox.Image = bmp1;
                         picRadioButton.Checked = true;
                         pictureLoadButton.Enabled = true;
@@ -2268,7 +2241,8 @@ namespace Dice
                     faceAPanel.BackColor = tColor;
                     if (rearData.picCheck == true)
                     {
-                        bmp1 = new Bitmap(rearData.picFile);
+                        if (File.Exists(rearData.picFile))
+                            bmp1 = new Bitmap(rearData.picFile);
                         pictureImgBox.Image = bmp1;
                         picRadioButton.Checked = true;
                         pictureLoadButton.Enabled = true;
@@ -2705,8 +2679,8 @@ namespace Dice
                         tempData.aFaceColor_R = br.ReadByte();
                         tempData.aFaceColor_G = br.ReadByte();
                         // picFile holds a path only, not the image. Drawing and face selection
-                        // reopen the file by this path, so a moved or deleted file makes new
-                        // Bitmap throw there.
+                        // reopen the file by this path, so a moved or deleted file leaves the
+                        // face without its picture.
                         tempData.aFaceColor_B = br.ReadByte();
                         tempData.picCheck = br.ReadBoolean();
                         tempData.picFile = br.ReadString();
@@ -2827,11 +2801,11 @@ namespace Dice
                     MessageBox.Show("サイコロデーターの互換性がありません。\n読込を中止します。", "警告");
                     // The early return skips DrawDice and the dataNoSaved reset.
                     InitializeData();
+                    if (fileStr != null)
+                        fileStr.Close();//カレントファイルを閉じる
                     return;
                 }
 
-                // The stream is closed only on the success path. The catch returns before reaching
-                // this.
                 fileStr.Close();//カレントファイルを閉じる
 
                 InitializeObject(); //読込んだデーターを見本パネルなどへ戻す
@@ -2957,8 +2931,8 @@ namespace Dice
         //終了の通知
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This dialog asks whether to exit. Saving runs on No, and the application exits in
-            // both cases.
+            // This dialog asks whether to exit. No keeps the program running; on Yes,
+            // FormClosing offers to save the data.
             if (dataNoSaved == true)
             {
                 DialogResult result = MessageBox.Show("サイコロデーターが保存されていません。\r終了しますか？",
@@ -2967,7 +2941,7 @@ namespace Dice
                     MessageBoxIcon.Question);
                 if (result == DialogResult.No)
                 {
-                    SaveData();
+                    return;
                 }
             }
             // Releases the single-instance mutex before exiting. Application.Exit also raises

@@ -137,6 +137,15 @@ namespace Dice.Tests
                 app.Raise("ComCheckBox_Click");
                 app.Do(() => app.Get<CheckBox>("picRadioButton").Checked = true);
                 app.Raise("PicRadioButton_Click");
+                // Ticked before a picture is loaded: the cornerless net is drawn and the face
+                // reselected without one.
+                var list = app.Get<ListBox>("faceListBox");
+                app.Click("角無しサイコロToolStripMenuItem");
+                app.Do(() => { list.SelectedIndex = 1; list.SelectedIndex = 0; });
+                Assert.True(Is(app.Pixel(35, 35), Color.White));
+                Assert.True(app.Do(() => app.Get<CheckBox>("picRadioButton").Checked));
+                app.Click("角ありサイコロToolStripMenuItem");
+
                 Ui.Answer(Ui.File(file));
                 app.Click("pictureLoadButton");
                 app.Click("drawButton");
@@ -359,7 +368,11 @@ namespace Dice.Tests
             using (var app = new App())
             {
                 app.Click("drawButton");
-                Ui.Answer(Ui.Seen(d => Assert.Equal("サイコロ保存警告", d.Text), Ui.Button("No")), Ui.File(file));
+                Ui.Answer(Ui.Seen(d => Assert.Equal("サイコロ保存警告", d.Text), Ui.Button("No")));
+                app.Click("終了ToolStripMenuItem");
+                Assert.True(app.Do(() => app.Form.Visible), "No to 終了しますか keeps the program running");
+
+                Ui.Answer(Ui.Button("Yes"), Ui.Seen(d => Assert.Equal("保存確認", d.Text), Ui.Button("Yes")), Ui.File(file));
                 app.Click("終了ToolStripMenuItem");
                 Assert.True(File.Exists(file));
                 Assert.True(app.Do(() => app.Form.IsDisposed || !app.Form.Visible));
