@@ -35,7 +35,7 @@ namespace Dice
             toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             データー開くToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             データー保存ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            画像後損toolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            画像保存ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             印刷プレビューToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             印刷ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -62,7 +62,7 @@ namespace Dice
             picRadioButton = new System.Windows.Forms.CheckBox();
             label5 = new System.Windows.Forms.Label();
             pictureImgBox = new System.Windows.Forms.PictureBox();
-            outLinnButton = new System.Windows.Forms.Button();
+            outLineButton = new System.Windows.Forms.Button();
             bendButton = new System.Windows.Forms.Button();
             outLinePanel = new System.Windows.Forms.Panel();
             bendPanel = new System.Windows.Forms.Panel();
@@ -123,7 +123,7 @@ namespace Dice
             // 
             // ファイルToolStripMenuItem
             // 
-            ファイルToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { 新規ToolStripMenuItem, toolStripSeparator1, データー開くToolStripMenuItem, データー保存ToolStripMenuItem, 画像後損toolStripMenuItem, toolStripSeparator2, 印刷プレビューToolStripMenuItem, 印刷ToolStripMenuItem, toolStripSeparator3, 終了ToolStripMenuItem });
+            ファイルToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { 新規ToolStripMenuItem, toolStripSeparator1, データー開くToolStripMenuItem, データー保存ToolStripMenuItem, 画像保存ToolStripMenuItem, toolStripSeparator2, 印刷プレビューToolStripMenuItem, 印刷ToolStripMenuItem, toolStripSeparator3, 終了ToolStripMenuItem });
             ファイルToolStripMenuItem.Name = "ファイルToolStripMenuItem";
             ファイルToolStripMenuItem.Size = new System.Drawing.Size(67, 20);
             ファイルToolStripMenuItem.Text = "ファイル(&F)";
@@ -157,13 +157,13 @@ namespace Dice
             データー保存ToolStripMenuItem.Text = "データー保存(&A)";
             データー保存ToolStripMenuItem.Click += データー保存ToolStripMenuItem_Click;
             // 
-            // 画像後損toolStripMenuItem
+            // 画像保存ToolStripMenuItem
             // 
-            画像後損toolStripMenuItem.Image = Properties.Resources.save_32;
-            画像後損toolStripMenuItem.Name = "画像後損toolStripMenuItem";
-            画像後損toolStripMenuItem.Size = new System.Drawing.Size(154, 22);
-            画像後損toolStripMenuItem.Text = "画像保存(&S)";
-            画像後損toolStripMenuItem.Click += 画像後損toolStripMenuItem_Click;
+            画像保存ToolStripMenuItem.Image = Properties.Resources.save_32;
+            画像保存ToolStripMenuItem.Name = "画像保存ToolStripMenuItem";
+            画像保存ToolStripMenuItem.Size = new System.Drawing.Size(154, 22);
+            画像保存ToolStripMenuItem.Text = "画像保存(&S)";
+            画像保存ToolStripMenuItem.Click += 画像保存ToolStripMenuItem_Click;
             // 
             // toolStripSeparator2
             // 
@@ -341,7 +341,7 @@ namespace Dice
             toolPanel.Controls.Add(picRadioButton);
             toolPanel.Controls.Add(label5);
             toolPanel.Controls.Add(pictureImgBox);
-            toolPanel.Controls.Add(outLinnButton);
+            toolPanel.Controls.Add(outLineButton);
             toolPanel.Controls.Add(bendButton);
             toolPanel.Controls.Add(outLinePanel);
             toolPanel.Controls.Add(bendPanel);
@@ -406,17 +406,17 @@ namespace Dice
             pictureImgBox.TabIndex = 63;
             pictureImgBox.TabStop = false;
             // 
-            // outLinnButton
+            // outLineButton
             // 
-            outLinnButton.AutoSize = true;
-            outLinnButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            outLinnButton.Location = new System.Drawing.Point(8, 86);
-            outLinnButton.Name = "outLinnButton";
-            outLinnButton.Size = new System.Drawing.Size(53, 22);
-            outLinnButton.TabIndex = 62;
-            outLinnButton.Text = "外形色";
-            outLinnButton.UseVisualStyleBackColor = true;
-            outLinnButton.Click += OutLinnButton_Click;
+            outLineButton.AutoSize = true;
+            outLineButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            outLineButton.Location = new System.Drawing.Point(8, 86);
+            outLineButton.Name = "outLineButton";
+            outLineButton.Size = new System.Drawing.Size(53, 22);
+            outLineButton.TabIndex = 62;
+            outLineButton.Text = "外形色";
+            outLineButton.UseVisualStyleBackColor = true;
+            outLineButton.Click += OutLineButton_Click;
             // 
             // bendButton
             // 
@@ -890,7 +890,7 @@ namespace Dice
         private System.Windows.Forms.FontDialog comFontDialog;
         private System.Windows.Forms.Button OkButton;
         private System.Windows.Forms.GroupBox groupBox;
-        private System.Windows.Forms.Button outLinnButton;
+        private System.Windows.Forms.Button outLineButton;
         private System.Windows.Forms.Button bendButton;
         private System.Windows.Forms.Panel outLinePanel;
         private System.Windows.Forms.Panel bendPanel;
@@ -898,7 +898,7 @@ namespace Dice
         private System.Windows.Forms.Panel faceAPanel;
         private System.Windows.Forms.ToolStripMenuItem 文字ToolStripMenuItem;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ToolStripMenuItem 画像後損toolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 画像保存ToolStripMenuItem;
         private System.Windows.Forms.CheckBox picRadioButton;
         private System.Windows.Forms.Button pictureLoadButton;
         private System.Windows.Forms.Label label5;

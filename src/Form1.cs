@@ -323,7 +323,7 @@ namespace Dice
 
             // The preview form shows the printer's default paper source at startup only. It is not
             // updated if the printer changes later.
-            printForm.casseteLabel.Text = printDialog.PrinterSettings.DefaultPageSettings.PaperSource.SourceName;//用紙送り元をプリンターの初期設定に同期する
+            printForm.cassetteLabel.Text = printDialog.PrinterSettings.DefaultPageSettings.PaperSource.SourceName;//用紙送り元をプリンターの初期設定に同期する
         }
 
 
@@ -1648,7 +1648,7 @@ namespace Dice
         }
 
         //外形色の変更
-        private void OutLinnButton_Click(object sender, EventArgs e)
+        private void OutLineButton_Click(object sender, EventArgs e)
         {
             colorDialog.Color = outLinePanel.BackColor;
             colorDialog.ShowDialog();
@@ -3012,7 +3012,7 @@ namespace Dice
         }
 
         //画像の保存
-        private void 画像後損toolStripMenuItem_Click(object sender, EventArgs e)
+        private void 画像保存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             picSaveFileDialog.InitialDirectory =
         Environment.GetFolderPath(

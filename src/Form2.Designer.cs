@@ -30,7 +30,7 @@ namespace Dice
         {
             printPreviewControl = new System.Windows.Forms.PrintPreviewControl();
             label7 = new System.Windows.Forms.Label();
-            casseteLabel = new System.Windows.Forms.Label();
+            cassetteLabel = new System.Windows.Forms.Label();
             label8 = new System.Windows.Forms.Label();
             label10 = new System.Windows.Forms.Label();
             label9 = new System.Windows.Forms.Label();
@@ -57,13 +57,13 @@ namespace Dice
             label7.TabIndex = 1;
             label7.Text = "用紙送り元";
             // 
-            // casseteLabel
+            // cassetteLabel
             // 
-            casseteLabel.AutoSize = true;
-            casseteLabel.Location = new System.Drawing.Point(680, 30);
-            casseteLabel.Name = "casseteLabel";
-            casseteLabel.Size = new System.Drawing.Size(0, 12);
-            casseteLabel.TabIndex = 2;
+            cassetteLabel.AutoSize = true;
+            cassetteLabel.Location = new System.Drawing.Point(680, 30);
+            cassetteLabel.Name = "cassetteLabel";
+            cassetteLabel.Size = new System.Drawing.Size(0, 12);
+            cassetteLabel.TabIndex = 2;
             // 
             // label8
             // 
@@ -135,7 +135,7 @@ namespace Dice
             Controls.Add(label9);
             Controls.Add(label10);
             Controls.Add(label8);
-            Controls.Add(casseteLabel);
+            Controls.Add(cassetteLabel);
             Controls.Add(label7);
             Controls.Add(printPreviewControl);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -154,7 +154,7 @@ namespace Dice
 
         public System.Windows.Forms.PrintPreviewControl printPreviewControl;
         private System.Windows.Forms.Label label7;
-        public System.Windows.Forms.Label casseteLabel;
+        public System.Windows.Forms.Label cassetteLabel;
         private System.Windows.Forms.Label label8;
         public System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label9;

@@ -163,7 +163,7 @@ namespace Dice.Tests
             using (var app = new App())
             {
                 Ui.Answer(Ui.Color(Color.Yellow), Ui.Color(Color.Blue), Ui.Color(Color.Lime), Ui.Color(Color.Red), Ui.Color(Color.Magenta));
-                foreach (var b in new[] { "faceColorButton", "pinColorButton", "pin1ColorButton", "outLinnButton", "bendButton" })
+                foreach (var b in new[] { "faceColorButton", "pinColorButton", "pin1ColorButton", "outLineButton", "bendButton" })
                     app.Click(b);
 
                 Assert.True(app.Do(() => Is(app.Get<Panel>("faceColorPanel").BackColor, Color.Yellow)));
@@ -283,11 +283,11 @@ namespace Dice.Tests
             using (var app = new App())
             {
                 Ui.Answer(Ui.Cancel);
-                app.Click("画像後損toolStripMenuItem");
+                app.Click("画像保存ToolStripMenuItem");
                 Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(file)));
 
                 Ui.Answer(Ui.File(file));
-                app.Click("画像後損toolStripMenuItem");
+                app.Click("画像保存ToolStripMenuItem");
                 Assert.Equal("BM", new string(File.ReadAllBytes(file).Take(2).Select(b => (char)b).ToArray()));
                 using (var saved = new Bitmap(file))
                     Assert.True(Is(saved.GetPixel((int)(35 * 100 / 25.4), (int)(35 * 100 / 25.4)), Color.Red));
@@ -326,7 +326,7 @@ namespace Dice.Tests
                     Ui.Answer(Ui.Seen(d =>
                     {
                         var preview = (Form2)d;
-                        Assert.NotEqual("", preview.casseteLabel.Text);
+                        Assert.NotEqual("", preview.cassetteLabel.Text);
                         Assert.Equal("横", preview.label10.Text);
                         Assert.Same(app.Get<object>("printDocument"), preview.printPreviewControl.Document);
                         Assert.True(red(d) > first * 3 / 2, "the 30 mm net is previewed, not the 20 mm one");
