@@ -59,7 +59,7 @@ namespace Dice
             取扱説明書ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             バージョン情報ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             toolPanel = new System.Windows.Forms.Panel();
-            picRadioButton = new System.Windows.Forms.CheckBox();
+            picCheckBox = new System.Windows.Forms.CheckBox();
             label5 = new System.Windows.Forms.Label();
             pictureImgBox = new System.Windows.Forms.PictureBox();
             outLineButton = new System.Windows.Forms.Button();
@@ -338,7 +338,7 @@ namespace Dice
             // toolPanel
             // 
             toolPanel.BackColor = System.Drawing.Color.LemonChiffon;
-            toolPanel.Controls.Add(picRadioButton);
+            toolPanel.Controls.Add(picCheckBox);
             toolPanel.Controls.Add(label5);
             toolPanel.Controls.Add(pictureImgBox);
             toolPanel.Controls.Add(outLineButton);
@@ -366,22 +366,22 @@ namespace Dice
             toolPanel.Size = new System.Drawing.Size(190, 626);
             toolPanel.TabIndex = 1;
             // 
-            // picRadioButton
+            // picCheckBox
             // 
-            picRadioButton.AutoSize = true;
-            picRadioButton.BackColor = System.Drawing.Color.Honeydew;
-            picRadioButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            picRadioButton.Enabled = false;
-            picRadioButton.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
-            picRadioButton.ForeColor = System.Drawing.Color.Black;
-            picRadioButton.Location = new System.Drawing.Point(12, 450);
-            picRadioButton.Name = "picRadioButton";
-            picRadioButton.Size = new System.Drawing.Size(72, 16);
-            picRadioButton.TabIndex = 66;
-            picRadioButton.TabStop = false;
-            picRadioButton.Text = "画像描画";
-            picRadioButton.UseVisualStyleBackColor = false;
-            picRadioButton.Click += PicRadioButton_Click;
+            picCheckBox.AutoSize = true;
+            picCheckBox.BackColor = System.Drawing.Color.Honeydew;
+            picCheckBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            picCheckBox.Enabled = false;
+            picCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+            picCheckBox.ForeColor = System.Drawing.Color.Black;
+            picCheckBox.Location = new System.Drawing.Point(12, 450);
+            picCheckBox.Name = "picCheckBox";
+            picCheckBox.Size = new System.Drawing.Size(72, 16);
+            picCheckBox.TabIndex = 66;
+            picCheckBox.TabStop = false;
+            picCheckBox.Text = "画像描画";
+            picCheckBox.UseVisualStyleBackColor = false;
+            picCheckBox.Click += PicCheckBox_Click;
             // 
             // label5
             // 
@@ -561,7 +561,7 @@ namespace Dice
             faceListBox.Name = "faceListBox";
             faceListBox.Size = new System.Drawing.Size(61, 52);
             faceListBox.TabIndex = 4;
-            faceListBox.SelectedIndexChanged += FaceListBox_SelectedIndexChanged_1;
+            faceListBox.SelectedIndexChanged += FaceListBox_SelectedIndexChanged;
             // 
             // drawButton
             // 
@@ -899,7 +899,7 @@ namespace Dice
         private System.Windows.Forms.ToolStripMenuItem 文字ToolStripMenuItem;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ToolStripMenuItem 画像保存ToolStripMenuItem;
-        private System.Windows.Forms.CheckBox picRadioButton;
+        private System.Windows.Forms.CheckBox picCheckBox;
         private System.Windows.Forms.Button pictureLoadButton;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.PictureBox pictureImgBox;

@@ -282,7 +282,7 @@ namespace Dice
             comTextBox.Enabled = false;     //表記の修正欄の使用を不可にする
             OkButton.Enabled = false;       //表記の修正欄の決定ボタンを使用不可にする
             comCheckBox.Checked = false;    //サイコロトーク用のチェックボックスをオフにする
-            picRadioButton.Checked = false; //イメージ描画用のラジオボタンをオフにする
+            picCheckBox.Checked = false; //イメージ描画用のチェックボックスをオフにする
 
             //サイコロ画像の初期化
             Bitmap bmp3 = new Bitmap(pictureImgBox.Width, pictureImgBox.Height);
@@ -2067,9 +2067,9 @@ namespace Dice
 
                 // The picture checkbox is enabled only in text mode. The load button follows the
                 // checkbox state.
-                picRadioButton.Enabled = true; //画像の選択を可能にする
+                picCheckBox.Enabled = true; //画像の選択を可能にする
 
-                if (picRadioButton.Checked == false)
+                if (picCheckBox.Checked == false)
                 {
                     pictureLoadButton.Enabled = false;
                 }
@@ -2098,8 +2098,8 @@ namespace Dice
                 strColorButton.Enabled = false; //数字の色の指定を不可にする
                 strColorPanel.Enabled = false; //数字の色の見本パネルを不可にする
 
-                picRadioButton.Enabled = false; //画像の選択を不可にする
-                if (picRadioButton.Checked == false)
+                picCheckBox.Enabled = false; //画像の選択を不可にする
+                if (picCheckBox.Checked == false)
                 {
                     pictureLoadButton.Enabled = false;
                 }
@@ -2115,7 +2115,7 @@ namespace Dice
         }
 
         //表記修正の面を変更した時の処理
-        private void FaceListBox_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void FaceListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // areaNo uses the same 0–5 face mapping as DataToTemp. It is kept here for the colour,
             // font, picture and OK handlers.
@@ -2139,14 +2139,14 @@ namespace Dice
                         if (File.Exists(frontData.picFile))
                             bmp1 = new Bitmap(frontData.picFile);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = true;
+                        picCheckBox.Checked = true;
                         pictureLoadButton.Enabled = true;
                     }
                     else
                     {
                         bmp1 = new Bitmap(pictureImgBox.Width, pictureImgBox.Height);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = false;
+                        picCheckBox.Checked = false;
                         pictureLoadButton.Enabled = false;
                     }
                     break;
@@ -2160,14 +2160,14 @@ namespace Dice
                         if (File.Exists(overData.picFile))
                             bmp1 = new Bitmap(overData.picFile);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = true;
+                        picCheckBox.Checked = true;
                         pictureLoadButton.Enabled = true;
                     }
                     else
                     {
                         bmp1 = new Bitmap(pictureImgBox.Width, pictureImgBox.Height);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = false;
+                        picCheckBox.Checked = false;
                         pictureLoadButton.Enabled = false;
                     }
                     break;
@@ -2181,14 +2181,14 @@ namespace Dice
                         if (File.Exists(leftData.picFile))
                             bmp1 = new Bitmap(leftData.picFile);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = true;
+                        picCheckBox.Checked = true;
                         pictureLoadButton.Enabled = true;
                     }
                     else
                     {
                         bmp1 = new Bitmap(pictureImgBox.Width, pictureImgBox.Height);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = false;
+                        picCheckBox.Checked = false;
                         pictureLoadButton.Enabled = false;
                     }
                     break;
@@ -2202,14 +2202,14 @@ namespace Dice
                         if (File.Exists(rightData.picFile))
                             bmp1 = new Bitmap(rightData.picFile);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = true;
+                        picCheckBox.Checked = true;
                         pictureLoadButton.Enabled = true;
                     }
                     else
                     {
                         bmp1 = new Bitmap(pictureImgBox.Width, pictureImgBox.Height);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = false;
+                        picCheckBox.Checked = false;
                         pictureLoadButton.Enabled = false;
                     }
                     break;
@@ -2223,14 +2223,14 @@ namespace Dice
                         if (File.Exists(underData.picFile))
                             bmp1 = new Bitmap(underData.picFile);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = true;
+                        picCheckBox.Checked = true;
                         pictureLoadButton.Enabled = true;
                     }
                     else
                     {
                         bmp1 = new Bitmap(pictureImgBox.Width, pictureImgBox.Height);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = false;
+                        picCheckBox.Checked = false;
                         pictureLoadButton.Enabled = false;
                     }
                     break;
@@ -2244,14 +2244,14 @@ namespace Dice
                         if (File.Exists(rearData.picFile))
                             bmp1 = new Bitmap(rearData.picFile);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = true;
+                        picCheckBox.Checked = true;
                         pictureLoadButton.Enabled = true;
                     }
                     else
                     {
                         bmp1 = new Bitmap(pictureImgBox.Width, pictureImgBox.Height);
                         pictureImgBox.Image = bmp1;
-                        picRadioButton.Checked = false;
+                        picCheckBox.Checked = false;
                         pictureLoadButton.Enabled = false;
                     }
                     break;
@@ -2877,7 +2877,7 @@ namespace Dice
             // Forces landscape on the printer settings to match the A4 landscape net. The copy
             // count is taken from the preview form both before and after it is shown.
             printDialog.PrinterSettings.DefaultPageSettings.Landscape = true;
-            printForm.label10.Text = "横";
+            printForm.directionLabel.Text = "横";
             printDialog.PrinterSettings.Copies = (short)printForm.copiesNumericUpDown.Value;
 
             printForm.printPreviewControl.Document = printDocument;//印刷プレビューの文書設定
@@ -3054,14 +3054,14 @@ namespace Dice
 
         }
 
-        //画像を描くかのラジオボタン
-        private void PicRadioButton_Click(object sender, EventArgs e)
+        //画像を描くかのチェックボックス
+        private void PicCheckBox_Click(object sender, EventArgs e)
         {
             // The checkbox state is copied into the selected face. The picture is drawn only in
             // text mode and only once a file has been loaded.
             DataToTemp(areaNo);
 
-            if (picRadioButton.Checked == true)
+            if (picCheckBox.Checked == true)
             {
                 tempData.picCheck = true;
                 pictureLoadButton.Enabled = true;

@@ -32,7 +32,7 @@ namespace Dice
             label7 = new System.Windows.Forms.Label();
             cassetteLabel = new System.Windows.Forms.Label();
             label8 = new System.Windows.Forms.Label();
-            label10 = new System.Windows.Forms.Label();
+            directionLabel = new System.Windows.Forms.Label();
             label9 = new System.Windows.Forms.Label();
             copiesNumericUpDown = new System.Windows.Forms.NumericUpDown();
             printButton = new System.Windows.Forms.Button();
@@ -74,13 +74,13 @@ namespace Dice
             label8.TabIndex = 3;
             label8.Text = "印刷方向";
             // 
-            // label10
+            // directionLabel
             // 
-            label10.AutoSize = true;
-            label10.Location = new System.Drawing.Point(680, 78);
-            label10.Name = "label10";
-            label10.Size = new System.Drawing.Size(0, 12);
-            label10.TabIndex = 4;
+            directionLabel.AutoSize = true;
+            directionLabel.Location = new System.Drawing.Point(680, 78);
+            directionLabel.Name = "directionLabel";
+            directionLabel.Size = new System.Drawing.Size(0, 12);
+            directionLabel.TabIndex = 4;
             // 
             // label9
             // 
@@ -133,7 +133,7 @@ namespace Dice
             Controls.Add(printButton);
             Controls.Add(copiesNumericUpDown);
             Controls.Add(label9);
-            Controls.Add(label10);
+            Controls.Add(directionLabel);
             Controls.Add(label8);
             Controls.Add(cassetteLabel);
             Controls.Add(label7);
@@ -156,7 +156,7 @@ namespace Dice
         private System.Windows.Forms.Label label7;
         public System.Windows.Forms.Label cassetteLabel;
         private System.Windows.Forms.Label label8;
-        public System.Windows.Forms.Label label10;
+        public System.Windows.Forms.Label directionLabel;
         private System.Windows.Forms.Label label9;
         public System.Windows.Forms.NumericUpDown copiesNumericUpDown;
         private System.Windows.Forms.Button printButton;

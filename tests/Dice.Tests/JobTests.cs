@@ -135,15 +135,15 @@ namespace Dice.Tests
             using (var app = new App())
             {
                 app.Raise("ComCheckBox_Click");
-                app.Do(() => app.Get<CheckBox>("picRadioButton").Checked = true);
-                app.Raise("PicRadioButton_Click");
+                app.Do(() => app.Get<CheckBox>("picCheckBox").Checked = true);
+                app.Raise("PicCheckBox_Click");
                 // Ticked before a picture is loaded: the cornerless net is drawn and the face
                 // reselected without one.
                 var list = app.Get<ListBox>("faceListBox");
                 app.Click("角無しサイコロToolStripMenuItem");
                 app.Do(() => { list.SelectedIndex = 1; list.SelectedIndex = 0; });
                 Assert.True(Is(app.Pixel(35, 35), Color.White));
-                Assert.True(app.Do(() => app.Get<CheckBox>("picRadioButton").Checked));
+                Assert.True(app.Do(() => app.Get<CheckBox>("picCheckBox").Checked));
                 app.Click("角ありサイコロToolStripMenuItem");
 
                 Ui.Answer(Ui.File(file));
@@ -327,7 +327,7 @@ namespace Dice.Tests
                     {
                         var preview = (Form2)d;
                         Assert.NotEqual("", preview.cassetteLabel.Text);
-                        Assert.Equal("横", preview.label10.Text);
+                        Assert.Equal("横", preview.directionLabel.Text);
                         Assert.Same(app.Get<object>("printDocument"), preview.printPreviewControl.Document);
                         Assert.True(red(d) > first * 3 / 2, "the 30 mm net is previewed, not the 20 mm one");
                         preview.copiesNumericUpDown.Value = 2;
