@@ -55,16 +55,16 @@ namespace Dice
             public byte faceColor_R;     //標準面色　文字の場合はAの後の色に使用
             public byte faceColor_G;     //標準面色　文字の場合はAの後の色に使用
             public byte faceColor_B;     //標準面色　文字の場合はAの後の色に使用
-            public byte pinColorPanel_R;       //●の色
-            public byte pinColorPanel_G;       //●の色
-            public byte pinColorPanel_B;       //●の色
-            public byte pin1ColorPanel_R;      //１の●の色
-            public byte pin1ColorPanel_G;      //１の●の色
-            public byte pin1ColorPanel_B;      //１の●の色
+            public byte pinColor_R;       //●の色
+            public byte pinColor_G;       //●の色
+            public byte pinColor_B;       //●の色
+            public byte pin1Color_R;      //１の●の色
+            public byte pin1Color_G;      //１の●の色
+            public byte pin1Color_B;      //１の●の色
             public Font StrFont;      //文字のフォント
-            public byte StrColorPanel_R;      //文字の色
-            public byte StrColorPanel_G;      //文字の色
-            public byte StrColorPanel_B;      //文字の色
+            public byte StrColor_R;      //文字の色
+            public byte StrColor_G;      //文字の色
+            public byte StrColor_B;      //文字の色
             
 
         }
@@ -159,16 +159,16 @@ namespace Dice
             diceData.faceColor_R = faceColorPanel.BackColor.R; //標準面色　文字の場合はAの後の色に使用
             diceData.faceColor_G = faceColorPanel.BackColor.G; //標準面色　文字の場合はAの後の色に使用
             diceData.faceColor_B = faceColorPanel.BackColor.B; //標準面色　文字の場合はAの後の色に使用
-            diceData.pinColorPanel_R = pinColorPanel.BackColor.R; //●の色
-            diceData.pinColorPanel_G = pinColorPanel.BackColor.G; //●の色
-            diceData.pinColorPanel_B = pinColorPanel.BackColor.B; //●の色
-            diceData.pin1ColorPanel_R = pin1ColorPanel.BackColor.R; //１の●の色
-            diceData.pin1ColorPanel_G = pin1ColorPanel.BackColor.G; //１の●の色
-            diceData.pin1ColorPanel_B = pin1ColorPanel.BackColor.B; //１の●の色
+            diceData.pinColor_R = pinColorPanel.BackColor.R; //●の色
+            diceData.pinColor_G = pinColorPanel.BackColor.G; //●の色
+            diceData.pinColor_B = pinColorPanel.BackColor.B; //●の色
+            diceData.pin1Color_R = pin1ColorPanel.BackColor.R; //１の●の色
+            diceData.pin1Color_G = pin1ColorPanel.BackColor.G; //１の●の色
+            diceData.pin1Color_B = pin1ColorPanel.BackColor.B; //１の●の色
             diceData.StrFont = fontDialog.Font; //文字のフォント
-            diceData.StrColorPanel_R = strColorPanel.BackColor.R; //文字色の見本パネルの色
-            diceData.StrColorPanel_G = strColorPanel.BackColor.G; //文字色の見本パネルの色
-            diceData.StrColorPanel_B = strColorPanel.BackColor.B;//文字色の見本パネルの色
+            diceData.StrColor_R = strColorPanel.BackColor.R; //文字色の見本パネルの色
+            diceData.StrColor_G = strColorPanel.BackColor.G; //文字色の見本パネルの色
+            diceData.StrColor_B = strColorPanel.BackColor.B;//文字色の見本パネルの色
 
          //サイコロの１面の初期化
             frontData.command = "";//文字用コマンド欄
@@ -290,14 +290,14 @@ namespace Dice
 
             edgeNumericUpDown.Value = diceData.edge;  //サイコロの１辺制御欄の初期値をdiceData.edgeに設定
             faceColorPanel.BackColor = Color.FromArgb(diceData.faceColor_R, diceData.faceColor_G, diceData.faceColor_B); //面色の見本パネルの色
-            pinColorPanel.BackColor = Color.FromArgb(diceData.pinColorPanel_R, diceData.pinColorPanel_G, diceData.pinColorPanel_B); //●の色
-            pin1ColorPanel.BackColor = Color.FromArgb(diceData.pin1ColorPanel_R, diceData.pin1ColorPanel_G, diceData.pin1ColorPanel_B); //１の●の色
+            pinColorPanel.BackColor = Color.FromArgb(diceData.pinColor_R, diceData.pinColor_G, diceData.pinColor_B); //●の色
+            pin1ColorPanel.BackColor = Color.FromArgb(diceData.pin1Color_R, diceData.pin1Color_G, diceData.pin1Color_B); //１の●の色
             blackBrush = new SolidBrush(pinColorPanel.BackColor); //●用のブラシ
             redBrush = new SolidBrush(pin1ColorPanel.BackColor); //１の●用のブラシ
             outLinePanel.BackColor = Color.FromArgb(diceData.outlineColor_R, diceData.outlineColor_G, diceData.outlineColor_B); //外形線の色
             bendPanel.BackColor = Color.FromArgb(diceData.bendColor_R, diceData.bendColor_G, diceData.bendColor_B); //折り返し線の色
             fontDialog.Font = diceData.StrFont;//数字表記のフォント
-            strColorPanel.BackColor = Color.FromArgb(diceData.StrColorPanel_R, diceData.StrColorPanel_G, diceData.StrColorPanel_B); //数字の色の見本パネルの色
+            strColorPanel.BackColor = Color.FromArgb(diceData.StrColor_R, diceData.StrColor_G, diceData.StrColor_B); //数字の色の見本パネルの色
 
 
 
@@ -1229,7 +1229,7 @@ namespace Dice
             // square bitmap the size of strPictureBox, then scaled onto the face.
             if (diceData.numberSelect == 2)  //文字表記の場合
             {
-                Color tFace = Color.FromArgb(diceData.StrColorPanel_R, diceData.StrColorPanel_G, diceData.StrColorPanel_B);
+                Color tFace = Color.FromArgb(diceData.StrColor_R, diceData.StrColor_G, diceData.StrColor_B);
                 Brush tBrush = new SolidBrush(tFace);
                 Bitmap bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 bmp.SetResolution(96, 96);
@@ -1403,7 +1403,7 @@ namespace Dice
                 // This sets the dialog font to 45 pt on every draw. Drawing itself uses
                 // diceData.StrFont, so the change shows only the next time the font dialog opens.
                 fontDialog.Font = new Font(fontDialog.Font.FontFamily, 45.0F);
-                Color tFace = Color.FromArgb(diceData.StrColorPanel_R, diceData.StrColorPanel_G, diceData.StrColorPanel_B);
+                Color tFace = Color.FromArgb(diceData.StrColor_R, diceData.StrColor_G, diceData.StrColor_B);
                 Brush tBrush = new SolidBrush(tFace);
                 Bitmap bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 bmp.SetResolution(96, 96);
@@ -1540,16 +1540,16 @@ namespace Dice
 
             // The net is copied into a second bitmap shifted by printX, printY mm, so the screen
             // shows the same offset the printed page gets.
-            Bitmap dummy = new Bitmap(myBmp.Width, myBmp.Height);
-            dummy.SetResolution(100, 100);
-            Graphics dummyGra = Graphics.FromImage(dummy);
-            dummyGra.PageUnit = GraphicsUnit.Millimeter;
-            dummyGra.PageScale = 1.0f;
+            Bitmap printBmp = new Bitmap(myBmp.Width, myBmp.Height);
+            printBmp.SetResolution(100, 100);
+            Graphics printGra = Graphics.FromImage(printBmp);
+            printGra.PageUnit = GraphicsUnit.Millimeter;
+            printGra.PageScale = 1.0f;
 
-            dummyGra.DrawImage(myBmp, printX, printY, myBmp.Width * 25.4F / myBmp.HorizontalResolution, myBmp.Height * 25.4F / myBmp.VerticalResolution);
+            printGra.DrawImage(myBmp, printX, printY, myBmp.Width * 25.4F / myBmp.HorizontalResolution, myBmp.Height * 25.4F / myBmp.VerticalResolution);
 
-            drawShowBox.Image = dummy;
-            dummyGra.Dispose();
+            drawShowBox.Image = printBmp;
+            printGra.Dispose();
 
 
             //printDocument をずらす処理
@@ -1600,9 +1600,9 @@ namespace Dice
             blackBrush = new SolidBrush(colorDialog.Color);
             //ブラシの色
 
-            diceData.pinColorPanel_R = pinColorPanel.BackColor.R; //●の色
-            diceData.pinColorPanel_G = pinColorPanel.BackColor.G; //●の色
-            diceData.pinColorPanel_B = pinColorPanel.BackColor.B; //●の色
+            diceData.pinColor_R = pinColorPanel.BackColor.R; //●の色
+            diceData.pinColor_G = pinColorPanel.BackColor.G; //●の色
+            diceData.pinColor_B = pinColorPanel.BackColor.B; //●の色
 
 
             DrawDice(); //サイコロ描画
@@ -1619,9 +1619,9 @@ namespace Dice
             redBrush = new SolidBrush(colorDialog.Color);
             //ブラシの色
 
-            diceData.pin1ColorPanel_R = pin1ColorPanel.BackColor.R; //１の●色
-            diceData.pin1ColorPanel_G = pin1ColorPanel.BackColor.G; //１の●色
-            diceData.pin1ColorPanel_B = pin1ColorPanel.BackColor.B; //１の●色
+            diceData.pin1Color_R = pin1ColorPanel.BackColor.R; //１の●色
+            diceData.pin1Color_G = pin1ColorPanel.BackColor.G; //１の●色
+            diceData.pin1Color_B = pin1ColorPanel.BackColor.B; //１の●色
 
 
             DrawDice(); //サイコロ描画
@@ -1709,9 +1709,9 @@ namespace Dice
             strColorPanel.BackColor = colorDialog.Color;
 
 
-            diceData.StrColorPanel_R = strColorPanel.BackColor.R; //文字色
-            diceData.StrColorPanel_G = strColorPanel.BackColor.G; //文字色
-            diceData.StrColorPanel_B = strColorPanel.BackColor.B; //文字色
+            diceData.StrColor_R = strColorPanel.BackColor.R; //文字色
+            diceData.StrColor_G = strColorPanel.BackColor.G; //文字色
+            diceData.StrColor_B = strColorPanel.BackColor.B; //文字色
 
 
             DrawDice(); //サイコロ描画
@@ -2385,13 +2385,13 @@ namespace Dice
                     bw.Write(diceData.faceColor_G);
                     bw.Write(diceData.faceColor_B);
 
-                    bw.Write(diceData.pinColorPanel_R);
-                    bw.Write(diceData.pinColorPanel_G);
-                    bw.Write(diceData.pinColorPanel_B);
+                    bw.Write(diceData.pinColor_R);
+                    bw.Write(diceData.pinColor_G);
+                    bw.Write(diceData.pinColor_B);
 
-                    bw.Write(diceData.pin1ColorPanel_R);
-                    bw.Write(diceData.pin1ColorPanel_G);
-                    bw.Write(diceData.pin1ColorPanel_B);
+                    bw.Write(diceData.pin1Color_R);
+                    bw.Write(diceData.pin1Color_G);
+                    bw.Write(diceData.pin1Color_B);
 
                     // The font is stored as name, size in points (single), then four style flags.
                     // OpenData rebuilds it from these, so unit and style data beyond these are not
@@ -2402,9 +2402,9 @@ namespace Dice
                     bw.Write(diceData.StrFont.Italic);
                     bw.Write(diceData.StrFont.Strikeout);
                     bw.Write(diceData.StrFont.Underline);
-                    bw.Write(diceData.StrColorPanel_R);
-                    bw.Write(diceData.StrColorPanel_G);
-                    bw.Write(diceData.StrColorPanel_B); 
+                    bw.Write(diceData.StrColor_R);
+                    bw.Write(diceData.StrColor_G);
+                    bw.Write(diceData.StrColor_B); 
                     //サイコロデーターの保存終り
 
                     for (int i = 0; i < 6; i++)
@@ -2545,13 +2545,13 @@ namespace Dice
                     diceData.faceColor_G = br.ReadByte();
                     diceData.faceColor_B = br.ReadByte();
 
-                    diceData.pinColorPanel_R = br.ReadByte();
-                    diceData.pinColorPanel_G = br.ReadByte();
-                    diceData.pinColorPanel_B = br.ReadByte();
+                    diceData.pinColor_R = br.ReadByte();
+                    diceData.pinColor_G = br.ReadByte();
+                    diceData.pinColor_B = br.ReadByte();
 
-                    diceData.pin1ColorPanel_R = br.ReadByte();
-                    diceData.pin1ColorPanel_G = br.ReadByte();
-                    diceData.pin1ColorPanel_B = br.ReadByte();
+                    diceData.pin1Color_R = br.ReadByte();
+                    diceData.pin1Color_G = br.ReadByte();
+                    diceData.pin1Color_B = br.ReadByte();
 
                     fontName = br.ReadString();
                     fontSize = br.ReadSingle();
@@ -2560,9 +2560,9 @@ namespace Dice
                     italOk = br.ReadBoolean();
                     strikeOk = br.ReadBoolean();
                     underOk = br.ReadBoolean();
-                    diceData.StrColorPanel_R = br.ReadByte();
-                    diceData.StrColorPanel_G = br.ReadByte();
-                    diceData.StrColorPanel_B = br.ReadByte();
+                    diceData.StrColor_R = br.ReadByte();
+                    diceData.StrColor_G = br.ReadByte();
+                    diceData.StrColor_B = br.ReadByte();
 
                     // Each later test replaces the font, and more flags are tested further down.
                     // So the last matching test carries the full set of flags. For example, bold

@@ -67,7 +67,7 @@ namespace Dice.Tests
                 form.diceData.reverse = true;
                 form.diceData.edge = 35;
                 form.diceData.outlineColor_R = 1; form.diceData.bendColor_G = 2; form.diceData.faceColor_B = 3;
-                form.diceData.pinColorPanel_R = 4; form.diceData.pin1ColorPanel_G = 5; form.diceData.StrColorPanel_B = 6;
+                form.diceData.pinColor_R = 4; form.diceData.pin1Color_G = 5; form.diceData.StrColor_B = 6;
                 form.diceData.StrFont = new Font(FontFamily.GenericSansSerif, 20, style);
                 for (int i = 0; i < 6; i++)
                 {
@@ -91,7 +91,7 @@ namespace Dice.Tests
 
                 var d = form.diceData;
                 Assert.Equal((saved.boxType, saved.numberSelect, saved.reverse, saved.edge), (d.boxType, d.numberSelect, d.reverse, d.edge));
-                Assert.Equal((1, 2, 3, 4, 5, 6), (d.outlineColor_R, d.bendColor_G, d.faceColor_B, d.pinColorPanel_R, d.pin1ColorPanel_G, d.StrColorPanel_B));
+                Assert.Equal((1, 2, 3, 4, 5, 6), (d.outlineColor_R, d.bendColor_G, d.faceColor_B, d.pinColor_R, d.pin1Color_G, d.StrColor_B));
                 Assert.Equal((saved.StrFont.Name, 20f, style), (d.StrFont.Name, d.StrFont.SizeInPoints, d.StrFont.Style));
                 var read = new[] { form.frontData, form.overData, form.leftData, form.rightData, form.underData, form.rearData };
                 for (int i = 0; i < 6; i++)
@@ -104,8 +104,8 @@ namespace Dice.Tests
                 Assert.Equal(35, app.Do(() => app.Get<NumericUpDown>("edgeNumericUpDown").Value));
                 Assert.Equal(Color.FromArgb(d.faceColor_R, d.faceColor_G, 3).ToArgb(), app.Do(() => app.Get<Panel>("faceColorPanel").BackColor.ToArgb()));
                 Assert.Equal(Color.FromArgb(1, d.outlineColor_G, d.outlineColor_B).ToArgb(), app.Do(() => app.Get<Panel>("outLinePanel").BackColor.ToArgb()));
-                Assert.Equal(Color.FromArgb(4, d.pinColorPanel_G, d.pinColorPanel_B).ToArgb(), ((SolidBrush)form.blackBrush).Color.ToArgb());
-                Assert.Equal(Color.FromArgb(d.pin1ColorPanel_R, 5, d.pin1ColorPanel_B).ToArgb(), ((SolidBrush)form.redBrush).Color.ToArgb());
+                Assert.Equal(Color.FromArgb(4, d.pinColor_G, d.pinColor_B).ToArgb(), ((SolidBrush)form.blackBrush).Color.ToArgb());
+                Assert.Equal(Color.FromArgb(d.pin1Color_R, 5, d.pin1Color_B).ToArgb(), ((SolidBrush)form.redBrush).Color.ToArgb());
                 Assert.False(form.dataNoSaved);
             }
         }
