@@ -337,11 +337,9 @@ namespace Dice
             bmp1.SetResolution(100, 100);
 
             //ペン、ブラシの作成
-            Pen orange = new Pen(Color.White, 0.1f);
             Pen rBlue = new Pen(Color.RoyalBlue, 0.1f);
             rBlue.DashStyle = DashStyle.DashDot;
             Pen red = new Pen(Color.Red, 0.1f);
-            Pen yGreen = new Pen(Color.LimeGreen, 0.1f);
 
             Brush white = new SolidBrush(Color.White);
 
@@ -360,9 +358,7 @@ namespace Dice
 
             if (グリッド表示ToolStripMenuItem.Checked)
             {
-                int j = 0;
-
-                // One vertical and one horizontal line per millimetre. j follows i, so both
+                // One vertical and one horizontal line per millimetre, both at i, so both
                 // directions share the same spacing. Colours: every 5 mm light blue, every 10 mm
                 // pink (the 10 mm test runs second and overrides), otherwise lavender.
                 for (int i = 0; i < p_wid; i++)
@@ -389,8 +385,7 @@ namespace Dice
                     // Lines beyond the bitmap are clipped, so the loop bound only needs to be
                     // large enough.
                     gra1.DrawLine(gridPen, i, 0, i, p_hgt);
-                    gra1.DrawLine(gridPen, 0, j, bmp1.Width, j);
-                    j++;
+                    gra1.DrawLine(gridPen, 0, i, bmp1.Width, i);
                 }
             }
 
@@ -1256,7 +1251,7 @@ namespace Dice
                 // strPictureBox is hidden. Setting its Image here only keeps the last rendered
                 // face there.
                 strPictureBox.Image = bmp;
-                g.DrawImage(bmp, (float)frontData.LU.X, (float)frontData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, frontData.LU.X, frontData.LU.Y, orgSize.Width, orgSize.Height);
 
                 bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 gra1 = Graphics.FromImage(bmp);
@@ -1268,7 +1263,7 @@ namespace Dice
                 gra1.DrawString(cc, overData.commandFont, tBrush, startPos);
 
                 strPictureBox.Image = bmp;
-                g.DrawImage(bmp, (float)overData.LU.X, (float)overData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, overData.LU.X, overData.LU.Y, orgSize.Width, orgSize.Height);
 
                 bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 gra1 = Graphics.FromImage(bmp);
@@ -1280,7 +1275,7 @@ namespace Dice
                 gra1.DrawString(cc, leftData.commandFont, tBrush, startPos);
 
                 strPictureBox.Image = bmp;
-                g.DrawImage(bmp, (float)leftData.LU.X, (float)leftData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, leftData.LU.X, leftData.LU.Y, orgSize.Width, orgSize.Height);
 
                 bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 gra1 = Graphics.FromImage(bmp);
@@ -1292,7 +1287,7 @@ namespace Dice
                 gra1.DrawString(cc, rightData.commandFont, tBrush, startPos);
 
                 strPictureBox.Image = bmp;
-                g.DrawImage(bmp, (float)rightData.LU.X, (float)rightData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, rightData.LU.X, rightData.LU.Y, orgSize.Width, orgSize.Height);
 
                 bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 gra1 = Graphics.FromImage(bmp);
@@ -1304,7 +1299,7 @@ namespace Dice
                 gra1.DrawString(cc, underData.commandFont, tBrush, startPos);
 
                 strPictureBox.Image = bmp;
-                g.DrawImage(bmp, (float)underData.LU.X, (float)underData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, underData.LU.X, underData.LU.Y, orgSize.Width, orgSize.Height);
 
                 bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 gra1 = Graphics.FromImage(bmp);
@@ -1316,7 +1311,7 @@ namespace Dice
                 gra1.DrawString(cc, rearData.commandFont, tBrush, startPos);
 
                 strPictureBox.Image = bmp;
-                g.DrawImage(bmp, (float)rearData.LU.X, (float)rearData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, rearData.LU.X, rearData.LU.Y, orgSize.Width, orgSize.Height);
 
                 // Resourcesを解放します。
                 gra1.Dispose();
@@ -1425,7 +1420,7 @@ namespace Dice
 
                 strPictureBox.Image = bmp;//画面に描画
 
-                g.DrawImage(bmp, (float)frontData.LU.X, (float)frontData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, frontData.LU.X, frontData.LU.Y, orgSize.Width, orgSize.Height);
 
                 bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 gra1 = Graphics.FromImage(bmp);
@@ -1438,7 +1433,7 @@ namespace Dice
 
                 strPictureBox.Image = bmp;//画面に描画
 
-                g.DrawImage(bmp, (float)overData.LU.X, (float)overData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, overData.LU.X, overData.LU.Y, orgSize.Width, orgSize.Height);
 
                 // Same mirror rule as pip mode: reverse swaps 3 and 4 between the left and right
                 // faces.
@@ -1454,7 +1449,7 @@ namespace Dice
                     gra1.DrawString(cc, diceData.StrFont, tBrush, startPos);
 
                     strPictureBox.Image = bmp;//画面に描画
-                    g.DrawImage(bmp, (float)leftData.LU.X, (float)leftData.LU.Y, orgSize.Width, orgSize.Height);
+                    g.DrawImage(bmp, leftData.LU.X, leftData.LU.Y, orgSize.Width, orgSize.Height);
 
                     bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                     gra1 = Graphics.FromImage(bmp);
@@ -1466,7 +1461,7 @@ namespace Dice
                     gra1.DrawString(cc, diceData.StrFont, tBrush, startPos);
 
                     strPictureBox.Image = bmp;//画面に描画
-                    g.DrawImage(bmp, (float)rightData.LU.X, (float)rightData.LU.Y, orgSize.Width, orgSize.Height);
+                    g.DrawImage(bmp, rightData.LU.X, rightData.LU.Y, orgSize.Width, orgSize.Height);
                 }
                 else
                 {
@@ -1480,7 +1475,7 @@ namespace Dice
                     gra1.DrawString(cc, diceData.StrFont, tBrush, startPos);
 
                     strPictureBox.Image = bmp;//画面に描画
-                    g.DrawImage(bmp, (float)rightData.LU.X, (float)rightData.LU.Y, orgSize.Width, orgSize.Height);
+                    g.DrawImage(bmp, rightData.LU.X, rightData.LU.Y, orgSize.Width, orgSize.Height);
 
                     bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                     gra1 = Graphics.FromImage(bmp);
@@ -1492,7 +1487,7 @@ namespace Dice
                     gra1.DrawString(cc, diceData.StrFont, tBrush, startPos);
 
                     strPictureBox.Image = bmp;//画面に描画
-                    g.DrawImage(bmp, (float)leftData.LU.X, (float)leftData.LU.Y, orgSize.Width, orgSize.Height);
+                    g.DrawImage(bmp, leftData.LU.X, leftData.LU.Y, orgSize.Width, orgSize.Height);
                 }
 
 
@@ -1508,7 +1503,7 @@ namespace Dice
 
                 strPictureBox.Image = bmp;//画面に描画
 
-                g.DrawImage(bmp, (float)underData.LU.X, (float)underData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, underData.LU.X, underData.LU.Y, orgSize.Width, orgSize.Height);
 
                 bmp = new Bitmap(strPictureBox.Width, strPictureBox.Height);
                 gra1 = Graphics.FromImage(bmp);
@@ -1521,7 +1516,7 @@ namespace Dice
 
                 strPictureBox.Image = bmp;//画面に描画
 
-                g.DrawImage(bmp, (float)rearData.LU.X, (float)rearData.LU.Y, orgSize.Width, orgSize.Height);
+                g.DrawImage(bmp, rearData.LU.X, rearData.LU.Y, orgSize.Width, orgSize.Height);
 
                 // Resourcesを解放します。
                 gra1.Dispose();
@@ -1630,9 +1625,6 @@ namespace Dice
         //面色の変更
         private void FaceColorButton_Click(object sender, EventArgs e)
         {
-            Color oFaceColor;
-
-            oFaceColor = faceColorPanel.BackColor;
             colorDialog.Color = faceColorPanel.BackColor;
             colorDialog.ShowDialog();
 
